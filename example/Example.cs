@@ -1,5 +1,4 @@
 // The start: plays the engine's part for the script.
-// Arguments: the first scene, then steps: next, back (Escape), web, or an ad event name[:message].
 using System;
 using admob;
 using UnityEngine;
@@ -22,6 +21,7 @@ for (int i = 0; i < args.Length; i++)
 		}
 	if (Application.loadedLevelName != scene)
 	{
+		script?.SendMessage("OnDestroy");
 		scene = Application.loadedLevelName;
 		script = new admobdemo { lbl = new UILabel(), showAds = true, nextLevel = (int.Parse(scene) + 1).ToString() };
 		script.SendMessage("Start");

@@ -72,13 +72,18 @@ public class admobdemo : MonoBehaviour {
         {
             // Offsets scale against a 320-wide, 800-high reference; y=100 on an 800-high screen
             // places the top at 400+100=500.
-            admob.Admob.Instance().showBannerAbsolute(admob.AdSize.MediumRectangle, 10*Screen.width/320,Screen.height/2+y*Screen.height/800, "defaultBanner");
+            admob.Admob.Instance().showBannerAbsolute(admob.AdSize.MediumRectangle, (10+x)*Screen.width/320,Screen.height/2+y*Screen.height/800, "defaultBanner");
         }
         if (!admob.Admob.Instance().isInterstitialReady())
         {
             ad.loadInterstitial();
 
         }
+    }
+
+    void OnDestroy()
+    {
+        ad.interstitialEventHandler -= onInterstitialEvent;
     }
 
     void Update()

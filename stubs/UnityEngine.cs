@@ -5,7 +5,7 @@ namespace UnityEngine
 {
 	public class MonoBehaviour
 	{
-		/// Calls this behaviour's method of that name, public or private, with no arguments.
+		/// Calls the named method, public or private.
 		public void SendMessage(string methodName)
 		{
 			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);

@@ -68,11 +68,14 @@ public class AdmobdemoTests
 	[Fact]
 	public void AdEvents()
 	{
+		var old = Begin("2");
+		old.SendMessage("OnDestroy");
 		var script = Begin("1");
 		ad.showInterstitial();
 		ad.interstitialEventHandler(AdmobEvent.onAdClosed, "");
 		Assert.True(ad.interstitialReady);
 		ad.interstitialEventHandler(AdmobEvent.onAdFailedToLoad, "No fill");
 		Assert.Equal("No fill", script.lbl.text);
+		Assert.Equal(AppConstant.desctiption, old.lbl.text);
 	}
 }
