@@ -4,7 +4,7 @@
 public static class AppConstant
 {
 	public const string appName = "Program";
-	public const string desctiption = "A small app on how to install and download it.";
+	public const string description = "A small app on how to install and download it.";
 	public const string howToInstall = "Open the downloaded file to install it.";
 	public const string howToDownload = "Press the web button to download it.";
 	public const string urlForLoad = "https://example.com/";

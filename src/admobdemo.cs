@@ -21,7 +21,7 @@ public class admobdemo : MonoBehaviour {
                 lbl.text = AppConstant.appName;
                 break;
             case "2":
-                lbl.text = AppConstant.desctiption;
+                lbl.text = AppConstant.description;
                 break;
             case "4":
                 lbl.text = AppConstant.howToInstall;

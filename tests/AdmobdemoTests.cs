@@ -18,7 +18,7 @@ public class AdmobdemoTests
 	[Fact]
 	public void StartShowsTheScenesText()
 	{
-		Assert.Equal(AppConstant.desctiption, Begin("2").lbl.text);
+		Assert.Equal(AppConstant.description, Begin("2").lbl.text);
 		Assert.Null(Begin("3").lbl.text);
 	}
 
@@ -76,6 +76,6 @@ public class AdmobdemoTests
 		Assert.True(ad.interstitialReady);
 		ad.interstitialEventHandler(AdmobEvent.onAdFailedToLoad, "No fill");
 		Assert.Equal("No fill", script.lbl.text);
-		Assert.Equal(AppConstant.desctiption, old.lbl.text);
+		Assert.Equal(AppConstant.description, old.lbl.text);
 	}
 }
